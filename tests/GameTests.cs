@@ -17,8 +17,7 @@ namespace TimesTables.Tests
             var asked = new List<string>();
             var said = Ui.Play(chooser, button, g =>
             {
-                var q = Ui.Field<Questions.Question>(g, "practiceQuestion");
-                asked.Add(Ui.Field<int>(g, "level") + ":" + q.left + " " + q.op + " " + q.right);
+                asked.Add(Ui.Field<int>(g, "level") + ":" + Ui.Of(Ui.Field<Questions.Question>(g, "practiceQuestion")));
                 Ui.Answer(g, Ui.Right(g) + (asked.Count == wrong ? 1 : 0));
             });
             return (asked, said);

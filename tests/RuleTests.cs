@@ -8,23 +8,18 @@ namespace TimesTables.Tests
 {
     public class RuleTests
     {
-        static string Of(Questions.Question q)
-        {
-            return q.left + " " + q.op + " " + q.right;
-        }
-
         [Fact]
         public void ThePoolHoldsEveryCombinationAndHandsBackWhatIsAskedFor()
         {
             var pool = new Questions(new List<int> { 1, 1 }, new List<int> { 2, 3 }, new List<TTGame.operators> { TIMES, PLUS });
 
-            Assert.Equal(new[] { "1 TIMES 2", "1 PLUS 2", "1 TIMES 3", "1 PLUS 3" }, pool.queue.Take(4).Select(Of));
-            Assert.Equal(pool.queue.Take(4).Select(Of), pool.queue.Skip(4).Select(Of));
+            Assert.Equal(new[] { "1 TIMES 2", "1 PLUS 2", "1 TIMES 3", "1 PLUS 3" }, pool.queue.Take(4).Select(Ui.Of));
+            Assert.Equal(pool.queue.Take(4).Select(Ui.Of), pool.queue.Skip(4).Select(Ui.Of));
             int left, right;
             TTGame.operators op;
             pool.getQuestion(2, out left, out right, out op);
             Assert.Equal("1 TIMES 3", left + " " + op + " " + right);
-            Assert.Equal(new[] { "1 TIMES 2", "1 PLUS 2", "1 PLUS 3" }, pool.queue.Take(3).Select(Of));
+            Assert.Equal(new[] { "1 TIMES 2", "1 PLUS 2", "1 PLUS 3" }, pool.queue.Take(3).Select(Ui.Of));
             pool.randomlyRemoveOne();
             Assert.Equal(6, pool.numRemaining());
         }
@@ -36,8 +31,8 @@ namespace TimesTables.Tests
             {
                 var game = new TTGame(new List<int> { 1, 2 }, new List<int> { 3 }, new List<TTGame.operators> { TIMES, PLUS });
                 game.Quiz(size);
-                var pool = Ui.Field<Questions>(game, "questions").queue.Select(Of).ToList();
-                pool.Add(Of(Ui.Field<Questions.Question>(game, "practiceQuestion")));
+                var pool = Ui.Field<Questions>(game, "questions").queue.Select(Ui.Of).ToList();
+                pool.Add(Ui.Of(Ui.Field<Questions.Question>(game, "practiceQuestion")));
 
                 Assert.Equal(size, pool.Count);
                 Assert.Equal("0/" + size, Ui.Field<Label>(game, "lblScore").Text);

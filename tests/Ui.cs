@@ -71,6 +71,12 @@ namespace TimesTables.Tests
             Key(game, Keys.Return);
         }
 
+        /// <summary>A question as the pool holds it: "left op right".</summary>
+        public static string Of(Questions.Question q)
+        {
+            return q.left + " " + q.op + " " + q.right;
+        }
+
         public static int Right(TTGame game)
         {
             return Field<int>(game, "answer");
