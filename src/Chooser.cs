@@ -175,6 +175,7 @@ namespace TimesTables
             this.Hide();
             quiz.Quiz(25);
             quiz.ShowDialog();
+            quiz.Dispose();
             this.Show();
         }
 
@@ -207,6 +208,7 @@ namespace TimesTables
             this.Hide();
             quiz.Challenge();
             quiz.ShowDialog();
+            quiz.Dispose();
             this.Show(); this.BringToFront(); this.Focus();
         }
 
@@ -227,6 +229,7 @@ namespace TimesTables
             this.Hide();
             quiz.Quiz(10);
             quiz.ShowDialog();
+            quiz.Dispose();
             this.Show(); this.BringToFront(); this.Focus();
         }
 
@@ -242,6 +245,7 @@ namespace TimesTables
             this.Hide();
             quiz.Practice();
             quiz.ShowDialog();
+            quiz.Dispose();
             this.Show(); this.BringToFront(); this.Focus();
         }
     }

@@ -458,6 +458,7 @@ namespace TimesTables
             LevelForm lf = new LevelForm(level, totalScore, maxScore);
             
             lf.ShowDialog();
+            lf.Dispose();
             // Takes focus back after the modal dialog so keyboard entry reaches this form.
             this.BringToFront();
             this.Focus();
@@ -468,6 +469,7 @@ namespace TimesTables
         {
             WinLoseForm wf = new WinLoseForm(won, totalScore, maxScore);
             wf.ShowDialog();
+            wf.Dispose();
              this.Hide();
             Close();
         }
