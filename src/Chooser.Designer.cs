@@ -108,7 +108,7 @@ namespace TimesTables
             this.btnRightNone.Text = "None";
             this.toolTip1.SetToolTip(this.btnRightNone, "Deselect al the numbers on the right.");
             this.btnRightNone.UseVisualStyleBackColor = true;
-            this.btnRightNone.Click += new System.EventHandler(this.bRightNone_Click);
+            this.btnRightNone.Click += new System.EventHandler(this.btnRightNone_Click);
             // 
             // btnLeftNone
             // 

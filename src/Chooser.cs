@@ -15,7 +15,7 @@ namespace TimesTables
             InitializeComponent();
         }
 
-        private void bRightNone_Click(object sender, EventArgs e)
+        private void btnRightNone_Click(object sender, EventArgs e)
         {
             setRight("0000000000000");
         }

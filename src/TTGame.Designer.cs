@@ -53,7 +53,7 @@ namespace TimesTables
             this.lblLeftValue.TabIndex = 0;
             this.lblLeftValue.Text = "0";
             this.lblLeftValue.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblLeftValue.Click += new System.EventHandler(this.label1_Click);
+            this.lblLeftValue.Click += new System.EventHandler(this.lblLeftValue_Click);
             // 
             // lblOperator
             // 
@@ -395,8 +395,8 @@ namespace TimesTables
             this.MinimizeBox = false;
             this.Name = "TTGame";
             this.Text = "Times Table Game";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
+            this.Load += new System.EventHandler(this.TTGame_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TTGame_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.pbDisplayBg)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

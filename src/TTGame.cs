@@ -283,14 +283,14 @@ namespace TimesTables
         }
             
 
-        private void label1_Click(object sender, EventArgs e)
+        private void lblLeftValue_Click(object sender, EventArgs e)
         {
 
         }
 
         private void button_Click(object sender, EventArgs e)
         {
-            // Entry is capped at three digits here and in Form1_KeyDown.
+            // Entry is capped at three digits here and in TTGame_KeyDown.
             if (lblAnswer.Text.Length < 3)
                 lblAnswer.Text += ((Label)sender).Text;
 
@@ -306,7 +306,7 @@ namespace TimesTables
 
         }
 
-        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        private void TTGame_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview lets the form see keys first. Return and Backspace are handled before the
             // length cap so they still work on a full entry.
@@ -387,7 +387,7 @@ namespace TimesTables
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void TTGame_Load(object sender, EventArgs e)
         {
             this.Focus();
         }
