@@ -310,7 +310,7 @@ namespace TimesTables
         {
             // KeyPreview lets the form see keys first. Return and Backspace are handled before the
             // length cap so they still work on a full entry.
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
             {
                 lblButtonDone_Click(null, null);
                 return;
@@ -439,9 +439,8 @@ namespace TimesTables
                     if(mode==quizmode.QUIZ10)
                     {
                     totalScore = score;
-                        // Dividing by 1 leaves numQuestions unchanged, so the quiz is won only
-                        // with every question correct.
-                        if (score < numQuestions / 1)
+                        // The quiz is won only with every question correct.
+                        if (score < numQuestions)
                             showWinLose(false);
                         else showWinLose(true);
                     }
