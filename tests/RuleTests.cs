@@ -18,7 +18,7 @@ namespace TimesTables.Tests
             int left, right;
             TTGame.operators op;
             pool.getQuestion(2, out left, out right, out op);
-            Assert.Equal("1 TIMES 3", left + " " + op + " " + right);
+            Assert.Equal("1 TIMES 3", Ui.Of(new Questions.Question(left, right, op)));
             Assert.Equal(new[] { "1 TIMES 2", "1 PLUS 2", "1 PLUS 3" }, pool.queue.Take(3).Select(Ui.Of));
             pool.randomlyRemoveOne();
             Assert.Equal(6, pool.numRemaining());
